@@ -9,6 +9,6 @@ public class PropellerRotate : MonoBehaviour {
 	public void LateUpdate () {
 		// Scaling by frame time keeps the speed constant; for example, 90 at 0.02 seconds turns
 		// 1.8 degrees.
-		transform.Rotate (Vector3.up, -angleRotationSpeed * Time.deltaTime);
+		transform.Rotate (rotationAxis, -angleRotationSpeed * Time.deltaTime);
 	}
 }

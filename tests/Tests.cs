@@ -19,8 +19,8 @@ public class Tests {
 	}
 
 	[Fact]
-	public void PropellerTurnsMinusSpeedTimesDeltaTimeAboutUpEachFrame() {
-		Assert.Equal("5.4 degrees about (0.0, -1.0, 0.0)", Engine.Propeller(3));
+	public void PropellerTurnsMinusSpeedTimesDeltaTimeAboutItsAxisEachFrame() {
+		Assert.Equal("5.4 degrees about (1.0, 0.0, 0.0)", Engine.Propeller(3));
 	}
 
 	[Fact]
