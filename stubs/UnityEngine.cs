@@ -60,8 +60,9 @@ namespace UnityEngine {
 		public float x, y, z, w;
 		public static Quaternion identity { get { return new Quaternion { w = 1 }; } }
 		public static Quaternion AngleAxis(float angle, Vector3 axis) {
-			float s = (float)Math.Sin(angle * Math.PI / 360);
-			return new Quaternion { x = axis.x * s, y = axis.y * s, z = axis.z * s, w = (float)Math.Cos(angle * Math.PI / 360) };
+			double half = angle * Math.PI / 360;
+			float s = (float)Math.Sin(half);
+			return new Quaternion { x = axis.x * s, y = axis.y * s, z = axis.z * s, w = (float)Math.Cos(half) };
 		}
 		public static Quaternion operator *(Quaternion a, Quaternion b) {
 			return new Quaternion {
