@@ -17,7 +17,7 @@ public class FailHit : MonoBehaviour {
 			// The guard keeps the index from failing when no Other exists; only the first one
 			// plays a sound.
 			if(Others.Length>=1) {
-				Others[0].GetComponent<AudioSource>().audio.Play ();
+				Others[0].GetComponent<AudioSource>().Play ();
 				for(int a = 0;a<Others.Length;a++) {
 					Others[a].GetComponent<Animator>().SetTrigger("alert");
 				}
